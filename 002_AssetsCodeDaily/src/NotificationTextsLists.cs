@@ -19,8 +19,8 @@ namespace Assets.Code.Daily {
       // Any exception in either pick, not only an empty list, falls back to both defaults, so a
       // title is never paired with a default body.
       try {
-        string title = titles.random().getOrThrow($"{nameof(WorldBinding)}#{nameof(titles)} is empty!");
-        string text = texts.random().getOrThrow($"{nameof(WorldBinding)}#{nameof(texts)} is empty!");
+        string title = titles.random().getOrThrow($"{nameof(NotificationTextsLists)}#{nameof(titles)} is empty!");
+        string text = texts.random().getOrThrow($"{nameof(NotificationTextsLists)}#{nameof(texts)} is empty!");
         return new NotificationTexts(title, text);
       } catch (Exception e) {
         Log.d.error(e);
