@@ -23,10 +23,10 @@ namespace com.beltelor.ObroVia.utilities.packetzoom {
     public static void EnableDebugLogs() {
         if (Application.platform != RuntimePlatform.Android) return;
         
-        AndroidJavaClass logIint = new AndroidJavaClass("com.packetzoom.speed.PZLogLevel");
+        AndroidJavaClass logLevel = new AndroidJavaClass("com.packetzoom.speed.PZLogLevel");
         // The debug level is a static Java field, so it is read as an object rather than passed as
         // a number.
-        AndroidJavaObject debugLogLvl = logIint.GetStatic<AndroidJavaObject>("pzlogDEBUG1");
+        AndroidJavaObject debugLogLvl = logLevel.GetStatic<AndroidJavaObject>("pzlogDEBUG1");
         
         AndroidJavaClass pzClient = new AndroidJavaClass("com.packetzoom.speed.PacketZoomClient");
         pzClient.CallStatic("setLogLevel", debugLogLvl);
